@@ -85,6 +85,31 @@ namespace 글자수.Tests
         }
 
         [Fact]
+        public void Saenggibu_CountsLineBreakAsTwoBytes()
+        {
+            Click("Option", "set_items", "set_opt1");
+            editor.Text = "가a\nb";
+            Assert.True(Find<GroupBox>("group_opt1").Visible);
+            Assert.Equal("7", Shown("show_opt1"));
+        }
+
+        [Fact]
+        public void BlankOff_LeavesOutSpacesAndLineBreaks()
+        {
+            Click("Option", "set_items", "set_opt3");
+            Click("Option", "set_items", "set_opt4");
+            editor.Text = "ab cd\nef";
+            Assert.False(Click("Option", "set_blank").Checked);
+            Assert.Equal("[공백 제외]", Shown("show_blank"));
+            Assert.Equal("6", Shown("show_opt2"));
+            Assert.Equal("6", Shown("show_opt3"));
+            Assert.Equal("6", Shown("show_opt4"));
+            Click("Option", "set_blank");
+            Assert.Equal("[공백 포함]", Shown("show_blank"));
+            Assert.Equal("8", Shown("show_opt2"));
+        }
+
+        [Fact]
         public void Memo_IsLeftOutOfCount()
         {
             editor.Text = "ab/*memo*/c";

@@ -94,7 +94,7 @@ namespace 글자수
             /*opt1*/
             if (opt1)
             {
-                string[] lines = s.Split('\r');
+                string[] lines = s.Split('\n');
                 int byte1 = Encoding.UTF8.GetByteCount(s);
                 show_opt1.Text = (byte1 - exclude + (lines.Length-1)).ToString();
             }
@@ -106,7 +106,7 @@ namespace 글자수
                 {
                     string[] spaceCut2 = s.Split(' ');
                     length2 -= (spaceCut2.Length - 1);
-                    string[] lines = s.Split('\r');
+                    string[] lines = s.Split('\n');
                     length2 -= (lines.Length - 1);
 
                 }
@@ -120,7 +120,7 @@ namespace 글자수
                 {
                     string[] spaceCut3 = s.Split(' ');
                     length3 -= (spaceCut3.Length - 1);
-                    string[] lines = s.Split('\r');
+                    string[] lines = s.Split('\n');
                     length3 -= (lines.Length - 1);
                 }
                 show_opt3.Text = length3.ToString();
@@ -133,7 +133,7 @@ namespace 글자수
                 {
                     string[] spaceCut4 = s.Split(' ');
                     length4 -= (spaceCut4.Length - 1);
-                    string[] lines = s.Split('\r');
+                    string[] lines = s.Split('\n');
                     length4 -= (lines.Length - 1);
                 }
                 show_opt4.Text = length4.ToString();
