@@ -110,6 +110,15 @@ namespace 글자수.Tests
         }
 
         [Fact]
+        public void Han2_CountsHangulAsTwoBytes()
+        {
+            Click("Option", "set_items", "set_opt4");
+            editor.Text = "가나 a";
+            Assert.True(Find<GroupBox>("group_opt4").Visible);
+            Assert.Equal("6", Shown("show_opt4"));
+        }
+
+        [Fact]
         public void Memo_IsLeftOutOfCount()
         {
             editor.Text = "ab/*memo*/c";

@@ -128,7 +128,7 @@ namespace 글자수
             /*opt4*/
             if (opt4)
             {
-                int length4 = Encoding.Default.GetByteCount(s) - exclude;
+                int length4 = Encoding.GetEncoding(949).GetByteCount(s) - exclude;
                 if (!blank)
                 {
                     string[] spaceCut4 = s.Split(' ');
