@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -56,6 +58,35 @@ namespace 글자수.Tests
         private ToolStripMenuItem Click(params string[] names)
         {
             return Click(form.MainMenuStrip.Items, names);
+        }
+
+        /*메뉴를 누른 뒤 뜨는 파일 창에는 fileName을, 메시지 창에는 answer를 답하고 뜬 창의 제목들을 돌려주기*/
+        private List<string> Answer(string fileName, DialogResult answer, params string[] names)
+        {
+            List<string> titles = new List<string>();
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != form && f.Visible);
+                if (dialog == null)
+                    return;
+                titles.Add(dialog.Text);
+                ComboBox name = dialog.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (name == null)
+                    dialog.DialogResult = answer;
+                else if (name.Text != fileName)
+                {
+                    name.Text = fileName;
+                    dialog.BeginInvoke(new Action(((Button)dialog.AcceptButton).PerformClick));
+                }
+                else
+                    dialog.Close(); /*답한 파일 창이 다시 보이면 닫기*/
+            };
+            timer.Start();
+            Click(names);
+            timer.Dispose();
+            return titles;
         }
 
         [Fact]
@@ -177,6 +208,38 @@ namespace 글자수.Tests
             Click("Option", "set_theme", "set_theme_white");
             Assert.Equal(Color.White, editor.BackColor);
             Assert.True(white.Checked && !black.Checked);
+        }
+
+        [Fact]
+        public void AutoSave_IsRestoredOnNextStart()
+        {
+            editor.Text = "저장 test\n둘째 줄";
+            Assert.Equal("저장 test\n둘째 줄", File.ReadAllText(Path.Combine(saves, "AutoSave.txt")));
+            form.Dispose();
+            form = new Form1();
+            Assert.Equal("저장 test\n둘째 줄", editor.Text);
+            Assert.Equal("12", Shown("show_opt2"));
+        }
+
+        [Fact]
+        public void Save_WritesChosenFileInSaves()
+        {
+            editor.Text = "저장 test";
+            Answer("job10.txt", DialogResult.OK, "menu_File", "menu_save");
+            Assert.Equal("저장 test" + Environment.NewLine, File.ReadAllText(Path.Combine(saves, "job10.txt")));
+        }
+
+        [Fact]
+        public void Open_RefusesAutoSaveAndAsksBeforeReplacing()
+        {
+            editor.Text = "원래";
+            File.WriteAllText(Path.Combine(saves, "job11.txt"), "다른 글");
+            Assert.Equal("파일 열기 실패", Answer("AutoSave.txt", DialogResult.OK, "menu_File", "menu_open").Last());
+            Answer("job11.txt", DialogResult.Cancel, "menu_File", "menu_open");
+            Assert.Equal("원래", editor.Text);
+            Assert.Equal("파일 열기", Answer("job11.txt", DialogResult.OK, "menu_File", "menu_open").Last());
+            Assert.Equal("다른 글", editor.Text);
+            Assert.Equal("4", Shown("show_opt2"));
         }
     }
 }

@@ -21,8 +21,8 @@ namespace 글자수
         {
             InitializeComponent();
 
-            String path = Application.StartupPath + "\\Saves";
-            String fileName = path + "\\\\" + "AutoSave.txt";
+            String path = Path.Combine(Application.StartupPath, "Saves");
+            String fileName = Path.Combine(path, "AutoSave.txt");
 
             DirectoryInfo di = new DirectoryInfo(path);
             FileInfo fi = new FileInfo(fileName);
@@ -31,25 +31,26 @@ namespace 글자수
             {
                 FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read);
                 StreamReader sr = new StreamReader(fileStream, Encoding.Default);
-                richTextBox1.Text = sr.ReadToEnd();
+                String text = sr.ReadToEnd();
                 sr.Close();
                 fileStream.Close();
+                richTextBox1.Text = text;
                 check();
             }
         }
 
         private void AutoSave(string txt, string name)
         {
-            String path = Application.StartupPath + "\\Saves";
+            String path = Path.Combine(Application.StartupPath, "Saves");
 
             DirectoryInfo directoryInfo = new DirectoryInfo(path);
             if (!directoryInfo.Exists)
             {
                 directoryInfo.Create();
             }
-            String d = "\\" + name + ".txt";
+            String d = name + ".txt";
 
-            String fileName = path + d;
+            String fileName = Path.Combine(path, d);
 
             File.WriteAllText(fileName, "", Encoding.Default);
 
@@ -216,7 +217,7 @@ namespace 글자수
 
             saveFileDialog1.Title = "새 이름으로 저장";
             saveFileDialog1.OverwritePrompt = true;
-            saveFileDialog1.InitialDirectory = Application.StartupPath + "\\Saves";
+            saveFileDialog1.InitialDirectory = Path.Combine(Application.StartupPath, "Saves");
             saveFileDialog1.Filter = "텍스트파일(*.txt)|*.txt";
 
             Char delimiter = '\r';
@@ -245,14 +246,13 @@ namespace 글자수
 
         private void load()
         {
-            openFileDialog1.InitialDirectory = Application.StartupPath + "\\Saves";
+            openFileDialog1.InitialDirectory = Path.Combine(Application.StartupPath, "Saves");
             openFileDialog1.Filter = "텍스트파일(*.txt)|*.txt";
             openFileDialog1.FileName = null;
 
             if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                string[] sName = openFileDialog1.FileName.Split('\\');
-                if (sName[sName.Length - 1] == "AutoSave.txt")
+                if (Path.GetFileName(openFileDialog1.FileName) == "AutoSave.txt")
                 {
                     MessageBox.Show("AutoSave.txt는 프로그램 실행 중 열 수 없습니다.", "파일 열기 실패");
                     return;
