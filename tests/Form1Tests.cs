@@ -154,6 +154,18 @@ namespace 글자수.Tests
         {
             editor.Text = "ab/*memo*/c";
             Assert.Equal("3", Shown("show_opt2"));
+            /*한글, 공백, 줄바꿈이 든 메모는 byte 수와 공백 제외에서도 빠지기*/
+            Click("Option", "set_items", "set_opt1");
+            Click("Option", "set_items", "set_opt3");
+            Click("Option", "set_items", "set_opt4");
+            editor.Text = "가/*메 모\n*/b";
+            Assert.Equal("4", Shown("show_opt1"));
+            Assert.Equal("4", Shown("show_opt3"));
+            Assert.Equal("3", Shown("show_opt4"));
+            Click("Option", "set_blank");
+            Assert.Equal("2", Shown("show_opt2"));
+            Assert.Equal("4", Shown("show_opt3"));
+            Assert.Equal("3", Shown("show_opt4"));
         }
 
         [Fact]

@@ -70,7 +70,7 @@ namespace 글자수
             saveFile.Close();
         }
 
-        private int exclude()
+        private int exclude(Func<string, int> count, bool blank)
         {
             int exclude = 0;
             string[] str1 = richTextBox1.Text.Split(new string[] { "/*" }, StringSplitOptions.None);
@@ -79,7 +79,8 @@ namespace 글자수
                 string[] str2 = s.Split(new string[] { "*/" }, StringSplitOptions.None);
                 if (str2.Length != 1)
                 {
-                    exclude += 4 + str2[0].Length;
+                    string memo = blank ? str2[0] : str2[0].Replace(" ", "").Replace("\n", "");
+                    exclude += 4 + count(memo);
                 }
             }
             return exclude;
@@ -88,7 +89,6 @@ namespace 글자수
         private void check()
         {
             string s = richTextBox1.Text;
-            int exclude = this.exclude();
 
             
 
@@ -97,12 +97,12 @@ namespace 글자수
             {
                 string[] lines = s.Split('\n');
                 int byte1 = Encoding.UTF8.GetByteCount(s);
-                show_opt1.Text = (byte1 - exclude + (lines.Length-1)).ToString();
+                show_opt1.Text = (byte1 - this.exclude(m => Encoding.UTF8.GetByteCount(m) + m.Split('\n').Length - 1, true) + (lines.Length-1)).ToString();
             }
             /*opt2*/
             if (opt2)
             {
-                int length2 = s.Length - exclude;
+                int length2 = s.Length - this.exclude(m => m.Length, blank);
                 if (!blank)
                 {
                     string[] spaceCut2 = s.Split(' ');
@@ -116,7 +116,7 @@ namespace 글자수
             /*opt3*/
             if (opt3)
             {
-                int length3 = Encoding.UTF8.GetByteCount(s) - exclude;
+                int length3 = Encoding.UTF8.GetByteCount(s) - this.exclude(Encoding.UTF8.GetByteCount, blank);
                 if (!blank)
                 {
                     string[] spaceCut3 = s.Split(' ');
@@ -129,7 +129,7 @@ namespace 글자수
             /*opt4*/
             if (opt4)
             {
-                int length4 = Encoding.GetEncoding(949).GetByteCount(s) - exclude;
+                int length4 = Encoding.GetEncoding(949).GetByteCount(s) - this.exclude(Encoding.GetEncoding(949).GetByteCount, blank);
                 if (!blank)
                 {
                     string[] spaceCut4 = s.Split(' ');
