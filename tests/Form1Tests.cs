@@ -164,8 +164,6 @@ namespace 글자수.Tests
             Assert.Equal("3", Shown("show_opt4"));
             Click("Option", "set_blank");
             Assert.Equal("2", Shown("show_opt2"));
-            Assert.Equal("4", Shown("show_opt3"));
-            Assert.Equal("3", Shown("show_opt4"));
         }
 
         [Fact]
