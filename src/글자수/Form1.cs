@@ -48,9 +48,7 @@ namespace 글자수
             {
                 directoryInfo.Create();
             }
-            String d = name + ".txt";
-
-            String fileName = Path.Combine(path, d);
+            String fileName = Path.Combine(path, name + ".txt");
 
             File.WriteAllText(fileName, "", Encoding.Default);
 
